@@ -15,10 +15,7 @@ namespace WCFService
         public string ShowName(string name)
         {
             // A null name is formatted as empty text, so no exception is thrown.
-            string msg = string.Format("WCF服务，显示姓名：{0}", name);
-
-
-            return msg;
+            return string.Format("WCF服务，显示姓名：{0}", name);
         }
     }
 }

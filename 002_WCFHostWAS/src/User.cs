@@ -8,9 +8,7 @@ namespace WCFHost_WAS
         public string ShowName(string name)
         {
             // A null name is formatted as an empty string, so a message is still returned.
-            var info = String.Format("WCF服务，显示姓名：{0}", name);
- 
-            return info;
+            return String.Format("WCF服务，显示姓名：{0}", name);
         }
     }
 }

@@ -7,8 +7,7 @@ namespace WCFLibrary
         public string ShowName(string name)
         {
             // A null name formats as empty text, so the greeting still returns without throwing.
-            string str = String.Format("WCF服务，显示姓名：{0}", name);
-            return str;
+            return String.Format("WCF服务，显示姓名：{0}", name);
         }
     }
 }
